@@ -358,6 +358,10 @@ namespace FinalFantasy6Randomizer {
         Remedy = 0x33,
         Regen = 0x34,
         Life3 = 0x35,
+        /// <summary>
+        /// An empty esper slot, outside the 0x00 to 0x35 run like Item.Empty and MenuItem.Empty.
+        /// </summary>
+        Empty = 0xFF,
     }
 
     /// <summary>

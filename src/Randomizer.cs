@@ -159,34 +159,34 @@ namespace FinalFantasy6Randomizer
                         // looked up like any other item.
                         switch ((TreasurePack)box.Value)
                         {
-                            case TreasurePack.Tonic:
+                            case TreasurePack.Lobo:
                                 itemToFind = Item.Tonic;
                                 break;
-                            case TreasurePack.GreenBeret:
+                            case TreasurePack.TelstarSoldierSoldierSoldierSoldier:
                                 itemToFind = Item.GreenBeret;
                                 break;
-                            case TreasurePack.Hardened:
+                            case TreasurePack.Gigantos:
                                 itemToFind = Item.Hardened;
                                 break;
-                            case TreasurePack.HyperWrist:
+                            case TreasurePack.Specter:
                                 itemToFind = Item.HyperWrist;
                                 break;
-                            case TreasurePack.XPotion:
+                            case TreasurePack.LoboLoboMarshal:
                                 itemToFind = Item.XPotion;
                                 break;
-                            case TreasurePack.Offering:
+                            case TreasurePack.Katanasoul:
                                 itemToFind = Item.Offering;
                                 break;
-                            case TreasurePack.Graedus:
+                            case TreasurePack.Masterpug:
                                 itemToFind = Item.Graedus;
                                 break;
-                            case TreasurePack.DragonClaw:
+                            case TreasurePack.PresenterWhelkhead:
                                 itemToFind = Item.DragonClaw;
                                 break;
-                            case TreasurePack.Minerva:
+                            case TreasurePack.PugsPugsPugs:
                                 itemToFind = Item.Minerva;
                                 break;
-                            case TreasurePack.TigerFangs:
+                            case TreasurePack.Allover:
                                 itemToFind = Item.TigerFangs;
                                 break;
                             default:
