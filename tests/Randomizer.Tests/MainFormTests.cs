@@ -1,0 +1,88 @@
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using FinalFantasy6Randomizer.Properties;
+using Xunit;
+
+namespace FinalFantasy6Randomizer.Tests
+{
+    public class MainFormTests
+    {
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static string NewFolder()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        [Fact]
+        public void Create_WritesTheTypedSeed_RefusesANonNumber_AndClearsTheSeedWhenAsked()
+        {
+            var dir = NewFolder();
+            try
+            {
+                using (var form = new MainForm())
+                {
+                    form.Show();
+                    var seed = Find<TextBox>(form, "seed");
+                    var create = Find<Button>(form, "create");
+                    var status = Find<Label>(form, "status");
+                    Find<TextBox>(form, "outputFile").Text = Path.Combine(dir, "x <seed>.sfc");
+
+                    seed.Text = "12a";
+                    create.PerformClick();
+                    Assert.NotEqual("", status.Text);
+                    Assert.Empty(Directory.GetFiles(dir));
+
+                    seed.Text = "123";
+                    create.PerformClick();
+                    var image = File.ReadAllBytes(Path.Combine(dir, "x 0000123.sfc"));
+                    Assert.Equal("0000123", Encoding.ASCII.GetString(image, 65472 + 9, 7));
+                    Assert.True(File.Exists(Path.Combine(dir, "x 0000123.sfc.txt")));
+                    Assert.Equal("123", seed.Text);
+
+                    Find<CheckBox>(form, "clearSeed").Checked = true;
+                    seed.Text = "";
+                    create.PerformClick();
+                    Assert.Equal("", seed.Text);
+                    Assert.Equal(4, Directory.GetFiles(dir).Length);
+                    Assert.True(Settings.Default.ClearSeed);
+                    Assert.Equal(Path.Combine(dir, "x <seed>.sfc"), Settings.Default.OutputFile);
+                }
+            }
+            finally
+            {
+                Settings.Default.Reset();
+            }
+        }
+
+        [Fact]
+        public void Create_ReportsASeedOutOfRangeAndAnUnwritablePathInTheStatusLine()
+        {
+            var file = Path.GetTempFileName();
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var seed = Find<TextBox>(form, "seed");
+                var create = Find<Button>(form, "create");
+                var status = Find<Label>(form, "status");
+                Find<TextBox>(form, "outputFile").Text = Path.Combine(file, "x <seed>.sfc");
+
+                seed.Text = "10000000";
+                create.PerformClick();
+                Assert.Contains("9999999", status.Text);
+
+                seed.Text = "5";
+                create.PerformClick();
+                Assert.DoesNotContain("9999999", status.Text);
+                Assert.DoesNotContain("Written", status.Text);
+                Assert.NotEqual("", status.Text);
+            }
+        }
+    }
+}

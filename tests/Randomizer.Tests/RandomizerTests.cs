@@ -1,0 +1,192 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using FinalFantasy6Randomizer.Properties;
+using Xunit;
+
+// The randomizer and the settings are process-wide singletons, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FinalFantasy6Randomizer.Tests
+{
+    public class RandomizerTests
+    {
+        /// <summary>
+        /// Writes an image through a path holding &lt;seed&gt;, as the main window does, and
+        /// returns the log; the image's bytes come back through image.
+        /// </summary>
+        internal static string Create(int seed, out byte[] image)
+        {
+            var dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            new Randomizer(seed).CreateRom(Path.Combine(dir, "out <seed>.sfc"));
+            var written = Path.Combine(dir, string.Format("out {0:0000000}.sfc", seed));
+            image = File.ReadAllBytes(written);
+            return File.ReadAllText(written + ".txt");
+        }
+
+        [Fact]
+        public void CreateRom_WritesTheImageAndItsLogUnderTheSeed()
+        {
+            var log = Create(42, out var image);
+
+            Assert.Equal(3145728, image.Length);
+            Assert.Equal("FF6Rv1.0 0000042     ", Encoding.ASCII.GetString(image, 65472, 21));
+            Assert.Contains("Seed: 42", log);
+            Assert.Equal(14, Regex.Matches(log, "^Name: ", RegexOptions.Multiline).Count);
+            Assert.Contains("Esper List", log);
+            Assert.Contains("Phoenix:", log);
+            Assert.Contains("Treasure List", log);
+            Assert.Contains("Narshe (WoB)", log);
+
+            Create(42, out var again);
+            Assert.Equal(image, again);
+        }
+
+        [Fact]
+        public void RngTable_IsAPermutationOfAllBytes()
+        {
+            Create(1, out var image);
+
+            Assert.Equal(Enumerable.Range(0, 256), image.Skip(64768).Take(256).Select(b => (int)b).OrderBy(b => b));
+        }
+
+        [Fact]
+        public void StartingMagic_TeachesNineListedRagesThreeLoresAndTwoListsOfDistinctSpells()
+        {
+            Create(2, out var image);
+
+            StartingRages.GetStartingRages().Reset();
+            var listed = StartingRages.GetStartingRages().Rages;
+            var rageBits = 0;
+            for (var address = 293536; address < 293568; address++)
+            {
+                for (var mask = 1; mask < 256; mask <<= 1)
+                {
+                    if ((image[address] & mask) == 0) continue;
+                    rageBits++;
+                    Assert.Contains(listed, rage => rage.Address == address && rage.Value == mask);
+                }
+            }
+            Assert.Equal(9, rageBits);
+
+            // The 14 lore masks ORed together are 0x8FCE96.
+            var lores = (image[2553188] << 16) | (image[2553189] << 8) | image[2553190];
+            Assert.Equal(0, lores & ~0x8FCE96);
+            Assert.Equal(3, Convert.ToString(lores, 2).Count(bit => bit == '1'));
+
+            foreach (var start in new[] { 2941888, 2941920 })
+            {
+                var spells = Enumerable.Range(0, 16).Select(i => image[start + 2 * i]).ToList();
+                Assert.Equal(16, spells.Distinct().Count());
+                Assert.All(spells, spell => Assert.True(spell <= (int)Spell.Life3));
+            }
+        }
+
+        [Fact]
+        public void Commands_GiveEachPooledCommandOnce_AndKeepMimicAndMagicOffIndex13()
+        {
+            // Seed 27's first character pass puts Mimic on index 13, so the pass is redone; the
+            // second gives index 13 Magic, which is replaced.
+            Create(27, out var image);
+
+            var pooled = new[]
+            {
+                MenuItem.Morph, MenuItem.Steal, MenuItem.SwdTech, MenuItem.Throw, MenuItem.Tools, MenuItem.Blitz,
+                MenuItem.Runic, MenuItem.Lore, MenuItem.Sketch, MenuItem.Slot, MenuItem.Dance, MenuItem.Rage, MenuItem.Mimic
+            };
+            var given = new System.Collections.Generic.List<MenuItem>();
+            for (var id = 0; id < 14; id++)
+            {
+                var menu = Enumerable.Range(0x2d7ca2 + 22 * id, 4).Select(address => (MenuItem)image[address]).ToList();
+                if (menu[0] == MenuItem.Fight)
+                    given.Add(menu[1]);
+                else if (menu[0] != MenuItem.Empty)
+                    given.Add(menu[0]);
+
+                if (id == 13)
+                {
+                    Assert.NotEqual(MenuItem.Mimic, menu[0]);
+                    Assert.DoesNotContain(MenuItem.Magic, menu);
+                }
+            }
+
+            Assert.Equal(pooled.OrderBy(c => c), given.OrderBy(c => c));
+        }
+
+        [Fact]
+        public void Shops_HoldEightDistinctItems()
+        {
+            Create(4, out var image);
+
+            for (var address = 293568; address <= 294342; address += 9)
+            {
+                Assert.Equal(8, image.Skip(address + 1).Take(8).Distinct().Count());
+            }
+        }
+
+        [Fact]
+        public void Chests_AreWrittenFromTheirBoxes_AndMonsterChestsLoggedByPack()
+        {
+            var log = Create(5, out var image);
+
+            var boxes = TreasureBoxes.GetAllTreasureBoxes().AllTreasureBoxes;
+            Assert.Contains(boxes, box => box.ChestType == ChestType.Monster);
+            foreach (var box in boxes)
+            {
+                var expected = new[] { (byte)box.XPos, (byte)box.YPos, (byte)box.ChestId, (byte)box.TypeByte, (byte)box.Value };
+                Assert.Equal(expected, image.Skip(box.Address).Take(5));
+                if (box.ChestType != ChestType.Monster) continue;
+
+                Assert.True(Enum.IsDefined(typeof(TreasurePack), (int)box.Value));
+                Assert.Contains("Monster-in-a-Box! (" + (TreasurePack)box.Value + ")", log);
+            }
+        }
+
+        [Fact]
+        public void Settings_ArePackedIntoTheOptionAndColourBytes()
+        {
+            var settings = Settings.Default;
+            try
+            {
+                settings.BattleMode = "Wait";
+                settings.BattleSpeed = "4";
+                settings.MessageSpeed = "2";
+                settings.CommandSet = "Short";
+                settings.Window = "3";
+                settings.Reequip = "Empty";
+                settings.Sound = "Mono";
+                settings.Cursor = "Memory";
+                settings.Gauge = "Off";
+                settings.MagicOrder = "Attack, Effect, Healing";
+                settings.FontColorR = 31;
+                settings.FontColorG = 0;
+                settings.FontColorB = 31;
+                settings.Bg2Color3R = 1;
+                settings.Bg2Color3G = 2;
+                settings.Bg2Color3B = 3;
+
+                Create(6, out var image);
+
+                Assert.Equal(new byte[] { 0x9B, 0xF2, 0x02, 0x00 }, image.Skip(258272).Take(4));
+                Assert.Equal(new byte[] { 0x1F, 0x7C }, image.Skip(225439).Take(2));
+                // Window 2, colour 3: 3 * 0x400 + 2 * 0x20 + 1 = 0x0C41.
+                Assert.Equal(new byte[] { 0x41, 0x0C }, image.Skip(2956290 + 32 + 4).Take(2));
+            }
+            finally
+            {
+                settings.Reload();
+            }
+        }
+
+        [Fact]
+        public void Ff6Color_RefusesAChannelOutside0To31()
+        {
+            Assert.Throws<ArgumentOutOfRangeException>(() => new Ff6Color { Red = 32 });
+            Assert.Throws<ArgumentOutOfRangeException>(() => new Ff6Color { Green = -1 });
+            Assert.Throws<ArgumentOutOfRangeException>(() => new Ff6Color { Blue = 32 });
+        }
+    }
+}
