@@ -4,16 +4,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using FinalFantasy6Randomizer.Properties;
 using Xunit;
+using static FinalFantasy6Randomizer.Tests.MainFormTests;
 
 namespace FinalFantasy6Randomizer.Tests
 {
     public class ConfigFormTests
     {
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         /// <summary>
         /// Shows the dialog and makes the user's two changes: Active battles, and red 3 for the
         /// first colour of window 1.

@@ -8,7 +8,7 @@ namespace FinalFantasy6Randomizer.Tests
 {
     public class MainFormTests
     {
-        private static T Find<T>(Control form, string name) where T : Control
+        internal static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
