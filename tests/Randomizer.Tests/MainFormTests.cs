@@ -58,6 +58,7 @@ namespace FinalFantasy6Randomizer.Tests
             finally
             {
                 Settings.Default.Reset();
+                Directory.Delete(dir, true);
             }
         }
 
@@ -83,6 +84,7 @@ namespace FinalFantasy6Randomizer.Tests
                 Assert.DoesNotContain("Written", status.Text);
                 Assert.NotEqual("", status.Text);
             }
+            File.Delete(file);
         }
     }
 }

@@ -24,7 +24,9 @@ namespace FinalFantasy6Randomizer.Tests
             new Randomizer(seed).CreateRom(Path.Combine(dir, "out <seed>.sfc"));
             var written = Path.Combine(dir, string.Format("out {0:0000000}.sfc", seed));
             image = File.ReadAllBytes(written);
-            return File.ReadAllText(written + ".txt");
+            var log = File.ReadAllText(written + ".txt");
+            Directory.Delete(dir, true);
+            return log;
         }
 
         [Fact]
@@ -117,13 +119,61 @@ namespace FinalFantasy6Randomizer.Tests
         }
 
         [Fact]
-        public void Shops_HoldEightDistinctItems()
+        public void ShopsStealsAndArenaPrizes_AreRedrawnWithoutRepeats()
         {
             Create(4, out var image);
 
             for (var address = 293568; address <= 294342; address += 9)
             {
                 Assert.Equal(8, image.Skip(address + 1).Take(8).Distinct().Count());
+            }
+            for (var address = 995328; address <= 996863; address += 2)
+            {
+                Assert.NotEqual(image[address], image[address + 1]);
+            }
+            // Every byte of the stand-in image is a Dirk, so each prize comes from tier 0.
+            var tier0 = TreasureTiers.GetTreasureTiers().GiveItemTiers[0].Where(item => item != Item.Empty).ToList();
+            for (var address = 2078210; address <= 2079230; address += 4)
+            {
+                Assert.Contains((Item)image[address], tier0);
+            }
+        }
+
+        [Fact]
+        public void Espers_TeachFiveDistinctSpellsOfTheOriginalTier()
+        {
+            Create(9, out var image);
+
+            // The stand-in image's spells are all Fire, of tier 0, whose rates run from 2 to 20.
+            var tier0 = MagicTiers.GetMagicTiers().Tiers[0];
+            for (var address = 1601024; address <= 1601310; address += 11)
+            {
+                var spells = Enumerable.Range(0, 5).Select(i => (Spell)image[address + 2 * i + 1]).ToList();
+                Assert.Equal(5, spells.Distinct().Count());
+                Assert.All(spells, spell => Assert.Contains(spell, tier0));
+                Assert.All(Enumerable.Range(0, 5), i => Assert.InRange(image[address + 2 * i], 2, 20));
+            }
+        }
+
+        [Fact]
+        public void StartingEquipment_IsTheWeakestItemEachCharacterMayEquip()
+        {
+            Create(8, out var image);
+
+            var order = ItemOrder.GetItemOrder();
+            var slots = new[] { order.Weapons, order.Shields, order.Hats, order.Armors };
+            for (var id = 0; id < 14; id++)
+            {
+                var block = 0x2d7ca0 + 22 * id;
+                for (var slot = 0; slot < 4; slot++)
+                {
+                    // Bit id of the item's 2-byte equip mask says whether character id may wear it.
+                    var expected = slots[slot]
+                        .Where(item => (image[1593345 + 30 * (int)item + id / 8] & (1 << (id % 8))) != 0)
+                        .DefaultIfEmpty(Item.Empty).First();
+                    Assert.Equal(expected, (Item)image[block + 15 + slot]);
+                }
+                Assert.Equal(new byte[] { 0xFF, 0xFF }, image.Skip(block + 19).Take(2));
             }
         }
 
