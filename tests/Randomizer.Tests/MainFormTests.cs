@@ -13,7 +13,7 @@ namespace FinalFantasy6Randomizer.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        private static string NewFolder()
+        internal static string NewFolder()
         {
             var dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);

@@ -19,8 +19,7 @@ namespace FinalFantasy6Randomizer.Tests
         /// </summary>
         internal static string Create(int seed, out byte[] image)
         {
-            var dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
+            var dir = MainFormTests.NewFolder();
             new Randomizer(seed).CreateRom(Path.Combine(dir, "out <seed>.sfc"));
             var written = Path.Combine(dir, string.Format("out {0:0000000}.sfc", seed));
             image = File.ReadAllBytes(written);
