@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using FinalFantasy6Randomizer.Properties;
@@ -18,6 +19,9 @@ namespace FinalFantasy6Randomizer
         public MainForm()
         {
             InitializeComponent();
+            // Mono saves a setting left at its default as an empty value: give each its own value once.
+            foreach (SettingsProperty property in Settings.Default.Properties)
+                Settings.Default[property.Name] = Settings.Default[property.Name];
             outputFile.Text = Settings.Default.OutputFile;
             clearSeed.Checked = Settings.Default.ClearSeed;
         }

@@ -14,7 +14,7 @@ namespace FinalFantasy6Randomizer.Tests
         /// Shows the dialog and makes the user's two changes: Active battles, and red 3 for the
         /// first colour of window 1.
         /// </summary>
-        private static ConfigForm ShowChanged()
+        internal static ConfigForm ShowChanged()
         {
             var form = new ConfigForm();
             form.Show();

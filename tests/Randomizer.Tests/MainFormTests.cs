@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -18,6 +19,19 @@ namespace FinalFantasy6Randomizer.Tests
             var dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        /// <summary>
+        /// What a new user starts with: no saved settings file, so that every setting holds its
+        /// default.
+        /// </summary>
+        private static void ForgetSavedSettings()
+        {
+            var folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (var company in Directory.GetDirectories(folder))
+                foreach (var saved in Directory.GetDirectories(company, typeof(MainFormTests).Assembly.GetName().Name + "_*"))
+                    Directory.Delete(saved, true);
+            Settings.Default.Reload();
         }
 
         [Fact]
@@ -54,6 +68,48 @@ namespace FinalFantasy6Randomizer.Tests
                     Assert.True(Settings.Default.ClearSeed);
                     Assert.Equal(Path.Combine(dir, "x <seed>.sfc"), Settings.Default.OutputFile);
                 }
+            }
+            finally
+            {
+                Settings.Default.Reset();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void SavedSettings_ReadBackInFullOnTheNextStart()
+        {
+            var dir = NewFolder();
+            var output = Path.Combine(dir, "x <seed>.sfc");
+            try
+            {
+                ForgetSavedSettings();
+                using (var form = new MainForm())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "outputFile").Text = output;
+                    Find<TextBox>(form, "seed").Text = "1";
+                    Find<Button>(form, "create").PerformClick();
+                }
+                Settings.Default.Reload();
+                Assert.Equal("3", Settings.Default.BattleSpeed);
+                Assert.Equal(25, Settings.Default.Bg1Color1R);
+                using (var form = new MainForm())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "seed").Text = "2";
+                    Find<Button>(form, "create").PerformClick();
+                }
+                Assert.True(File.Exists(Path.Combine(dir, "x 0000002.sfc")));
+
+                ForgetSavedSettings();
+                using (new MainForm())
+                using (var config = ConfigFormTests.ShowChanged())
+                {
+                    Find<Button>(config, "save").PerformClick();
+                }
+                Settings.Default.Reload();
+                Assert.Equal("FF6 Random <seed>.sfc", Settings.Default.OutputFile);
             }
             finally
             {
