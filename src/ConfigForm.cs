@@ -545,6 +545,8 @@ namespace FinalFantasy6Randomizer
 			Image img_cl = null;
 			Image img_cr = null;
 			Image img_bg = null;
+			// The boxes share nine recoloured bitmaps; the old ones are released once the new ones are shown.
+			Image[] oldImages = { tl.Image, tr.Image, bl.Image, br.Image, tc1.Image, bc1.Image, cl1.Image, cr1.Image, bg1.Image };
 
 			switch ((string)window.SelectedItem)
 			{
@@ -698,6 +700,11 @@ namespace FinalFantasy6Randomizer
 			bg14.Image = img_bg;
 			bg15.Image = img_bg;
 			bg16.Image = img_bg;
+
+			foreach (Image oldImage in oldImages)
+			{
+				if (oldImage != null) oldImage.Dispose();
+			}
 		}
 
 		/// <summary>
@@ -744,6 +751,8 @@ namespace FinalFantasy6Randomizer
 				}
 			}
 
+			// Each read of a Properties.Resources bitmap makes a new copy, so the template is released here.
+			image.Dispose();
 			return workbitmap;
 		}
 

@@ -1074,7 +1074,7 @@ namespace FinalFantasy6Randomizer
         private void WriteRom(string filename)
         {
             // The seed is padded to 7 digits, so seed 42 turns <seed> into 0000042.
-            using (var stream = new FileStream(filename.Replace("<seed>", string.Format("{0:0000000}", seed)), FileMode.OpenOrCreate))
+            using (var stream = new FileStream(filename.Replace("<seed>", string.Format("{0:0000000}", seed)), FileMode.Create))
             {
                 // The image is a fixed 3145728 bytes, or 3 MiB. Every offset used below lies
                 // inside it.

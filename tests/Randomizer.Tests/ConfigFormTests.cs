@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -34,6 +35,9 @@ namespace FinalFantasy6Randomizer.Tests
                     var tile = (Bitmap)Find<PictureBox>(form, "tl").Image;
                     Assert.Equal(Find<ColorPicker>(form, "windowColor1").RgbColor.ToArgb(), tile.GetPixel(0, 0).ToArgb());
                     Assert.Equal(Find<ColorPicker>(form, "windowColor7").RgbColor.ToArgb(), tile.GetPixel(0, 15).ToArgb());
+                    // A change draws new tiles and releases the old ones.
+                    Find<NumericUpDown>(Find<ColorPicker>(form, "windowColor1"), "pickRed").Value = 4;
+                    Assert.Throws<ArgumentException>(() => tile.Width);
 
                     var cancel = Find<LinkLabel>(form, "cancel");
                     typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)

@@ -44,6 +44,14 @@ namespace FinalFantasy6Randomizer.Tests
 
             Create(42, out var again);
             Assert.Equal(image, again);
+
+            // A larger file already at the output path is replaced in full.
+            var dir = MainFormTests.NewFolder();
+            var written = Path.Combine(dir, "out 0000042.sfc");
+            File.WriteAllBytes(written, new byte[4000000]);
+            new Randomizer(42).CreateRom(Path.Combine(dir, "out <seed>.sfc"));
+            Assert.Equal(image, File.ReadAllBytes(written));
+            Directory.Delete(dir, true);
         }
 
         [Fact]
