@@ -15,13 +15,15 @@ namespace FinalFantasy6Randomizer.Tests
     {
         /// <summary>
         /// Writes an image through a path holding &lt;seed&gt;, as the main window does, and
-        /// returns the log; the image's bytes come back through image.
+        /// returns the log; the image's bytes come back through image. With oldFileSize above 0, a
+        /// file of that many zero bytes stands at the output path first.
         /// </summary>
-        internal static string Create(int seed, out byte[] image)
+        internal static string Create(int seed, out byte[] image, int oldFileSize = 0)
         {
             var dir = MainFormTests.NewFolder();
-            new Randomizer(seed).CreateRom(Path.Combine(dir, "out <seed>.sfc"));
             var written = Path.Combine(dir, string.Format("out {0:0000000}.sfc", seed));
+            if (oldFileSize > 0) File.WriteAllBytes(written, new byte[oldFileSize]);
+            new Randomizer(seed).CreateRom(Path.Combine(dir, "out <seed>.sfc"));
             image = File.ReadAllBytes(written);
             var log = File.ReadAllText(written + ".txt");
             Directory.Delete(dir, true);
@@ -42,16 +44,9 @@ namespace FinalFantasy6Randomizer.Tests
             Assert.Contains("Treasure List", log);
             Assert.Contains("Narshe (WoB)", log);
 
-            Create(42, out var again);
+            // The same seed again, over a larger file already at the output path, which is replaced in full.
+            Create(42, out var again, 4000000);
             Assert.Equal(image, again);
-
-            // A larger file already at the output path is replaced in full.
-            var dir = MainFormTests.NewFolder();
-            var written = Path.Combine(dir, "out 0000042.sfc");
-            File.WriteAllBytes(written, new byte[4000000]);
-            new Randomizer(42).CreateRom(Path.Combine(dir, "out <seed>.sfc"));
-            Assert.Equal(image, File.ReadAllBytes(written));
-            Directory.Delete(dir, true);
         }
 
         [Fact]
