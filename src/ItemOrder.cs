@@ -23,7 +23,7 @@ namespace FinalFantasy6Randomizer
         /// </summary>
         ItemOrder()
         {
-            SetWeaponOrder();
+            SetItemOrder();
         }
 
         /// <summary>
@@ -38,10 +38,10 @@ namespace FinalFantasy6Randomizer
         }
 
         /// <summary>
-        /// Despite its name, this fills all four lists. The constructor calls nothing else, so a
-        /// new list left out of here stays null.
+        /// Fills all four lists. The constructor calls nothing else, so a new list left out of here
+        /// stays null.
         /// </summary>
-        private void SetWeaponOrder()
+        private void SetItemOrder()
         {
             // 61 entries: index 0 (Dirk) is weakest and index 60 (AtmaWeapon) strongest. Inserting
             // or removing an entry shifts the rank of every item after it.
