@@ -455,9 +455,9 @@ namespace FinalFantasy6Randomizer
                     // WriteCharactersToBytes ORs the ids into bits.
                     if (GetItemType(invItem.Type) == ItemType.Relic)
                     {
-                        for (var char13 = 0; char13 < 14; char13++)
+                        for (var characterId = 0; characterId < 14; characterId++)
                         {
-                            invItem.CharacterIds.Add(char13);
+                            invItem.CharacterIds.Add(characterId);
                         }
                     }
                     else if (random.Next(2) < 1)
@@ -1945,23 +1945,23 @@ namespace FinalFantasy6Randomizer
                 0x80
             };
 
-            var loreAddress = 0;
+            var loreMask = 0;
 
             var randomIndex = random.Next(loresToTeach.Count);
-            loreAddress |= loresToTeach[randomIndex];
+            loreMask |= loresToTeach[randomIndex];
             loresToTeach.RemoveAt(randomIndex);
 
             randomIndex = random.Next(loresToTeach.Count);
-            loreAddress |= loresToTeach[randomIndex];
+            loreMask |= loresToTeach[randomIndex];
             loresToTeach.RemoveAt(randomIndex);
 
             randomIndex = random.Next(loresToTeach.Count);
-            loreAddress |= loresToTeach[randomIndex];
+            loreMask |= loresToTeach[randomIndex];
             loresToTeach.RemoveAt(randomIndex);
 
-            var byte0 = (byte)(loreAddress >> 16);
-            var byte1 = (byte)(loreAddress >> 8);
-            var byte2 = (byte)(loreAddress);
+            var byte0 = (byte)(loreMask >> 16);
+            var byte1 = (byte)(loreMask >> 8);
+            var byte2 = (byte)(loreMask);
 
             rom.Seek(2553188, SeekOrigin.Begin);
             rom.Write(new[] { byte0, byte1, byte2 }, 0, 3);
@@ -2225,13 +2225,13 @@ namespace FinalFantasy6Randomizer
         private void WriteNpcByte(FileStream rom, RomAddress<int> input)
         {
             rom.Seek(input.Address, SeekOrigin.Begin);
-            var palette2 = rom.ReadByte();
-            palette2 &= 227;
-            palette2 |= input.Value * 4;
+            var npcByte = rom.ReadByte();
+            npcByte &= 227;
+            npcByte |= input.Value * 4;
 
             // ReadByte moved the position forward by one, so step back to rewrite the same byte.
             rom.Seek(-1, SeekOrigin.Current);
-            rom.Write(new[] { (byte)palette2 }, 0, 1);
+            rom.Write(new[] { (byte)npcByte }, 0, 1);
         }
 
         private void WriteByte(FileStream rom, RomAddress<Item> input)
