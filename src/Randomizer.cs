@@ -476,7 +476,7 @@ namespace FinalFantasy6Randomizer
 
 
             // Set stuff that will be change to what the command gives
-            var invItemToChange = EquippableItems.GetEquippableItems().Items[207]; // Steal
+            var invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.ThiefGlove]; // Steal
             // This item goes only to the Steal owner, the Mimic owner and, when Umaro's third slot
             // became Steal, index 13.
             invItemToChange.CharacterIds.Clear();
@@ -489,7 +489,7 @@ namespace FinalFantasy6Randomizer
 
             // This item keeps its random wearers and also gains the Steal owner, the Mimic owner
             // and, when Umaro has Steal, index 13.
-            invItemToChange = EquippableItems.GetEquippableItems().Items[199]; // Magus Hat
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.SneakRing];
             if (!invItemToChange.CharacterIds.Contains(stealCharacterId))
             {
                 invItemToChange.CharacterIds.Add(stealCharacterId);
@@ -508,7 +508,7 @@ namespace FinalFantasy6Randomizer
 
             // This item goes only to the Slot owner and the Mimic owner, plus index 13 when
             // Umaro's third command is Slot.
-            invItemToChange = EquippableItems.GetEquippableItems().Items[214]; // Slot
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.CoinToss]; // Slot
             invItemToChange.CharacterIds.Clear();
             invItemToChange.CharacterIds.Add(slotCharacterId);
             invItemToChange.CharacterIds.Add(gogoCharacterId);
@@ -519,7 +519,7 @@ namespace FinalFantasy6Randomizer
 
             // This item and the next keep their random wearers and are also given to the Sketch
             // owner and the Mimic owner.
-            invItemToChange = EquippableItems.GetEquippableItems().Items[112]; // Apocalypse
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.Coronet];
             if (!invItemToChange.CharacterIds.Contains(sketchCharacterId))
             {
                 invItemToChange.CharacterIds.Add(sketchCharacterId);
@@ -534,7 +534,7 @@ namespace FinalFantasy6Randomizer
             }
 
 
-            invItemToChange = EquippableItems.GetEquippableItems().Items[108]; // Doom
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.Beret];
             if (!invItemToChange.CharacterIds.Contains(sketchCharacterId))
             {
                 invItemToChange.CharacterIds.Add(sketchCharacterId);
@@ -551,7 +551,7 @@ namespace FinalFantasy6Randomizer
 
             // This item goes only to the Sketch owner and the Mimic owner, plus index 13 when
             // Umaro's third command is Sketch.
-            invItemToChange = EquippableItems.GetEquippableItems().Items[215]; // Sketch
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.FakeMustache]; // Sketch
             invItemToChange.CharacterIds.Clear();
             invItemToChange.CharacterIds.Add(sketchCharacterId);
             invItemToChange.CharacterIds.Add(gogoCharacterId);
@@ -560,44 +560,44 @@ namespace FinalFantasy6Randomizer
                 invItemToChange.CharacterIds.Add(13);
             }
 
-            // Do not want them to learn blitz from items
-            invItemToChange = EquippableItems.GetEquippableItems().Items[191]; // NoiseBlaster
+            // The Rage owner and the empty-menu owner may not wear these three
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.DragoonBoots];
             // If no character got Rage or the empty menu, the id is -1. Remove then finds nothing
             // and the list is unchanged.
             invItemToChange.CharacterIds.Remove(rageCharacterId);
             invItemToChange.CharacterIds.Remove(umaroCharacterId);
 
-            invItemToChange = EquippableItems.GetEquippableItems().Items[217]; // BioBlaster
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.DragonHorn];
             invItemToChange.CharacterIds.Remove(rageCharacterId);
             invItemToChange.CharacterIds.Remove(umaroCharacterId);
 
-            invItemToChange = EquippableItems.GetEquippableItems().Items[211]; // Flash
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.Offering];
             invItemToChange.CharacterIds.Remove(rageCharacterId);
             invItemToChange.CharacterIds.Remove(umaroCharacterId);
 
-            // Do not want umaro to learn Bum Rush, Stunner, Incog
-            invItemToChange = EquippableItems.GetEquippableItems().Items[216]; // Drill
+            // Neither the empty-menu owner nor index 13 may wear these three
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.GemBox];
             // Both the empty-menu owner and index 13 are stripped. Those two are not necessarily
             // the same character.
             invItemToChange.CharacterIds.Remove(umaroCharacterId);
             invItemToChange.CharacterIds.Remove(13);
 
-            invItemToChange = EquippableItems.GetEquippableItems().Items[205]; // Imp Helmet
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.GoldHairpin];
             invItemToChange.CharacterIds.Remove(umaroCharacterId);
             invItemToChange.CharacterIds.Remove(13);
 
-            invItemToChange = EquippableItems.GetEquippableItems().Items[206]; // Imp Armor
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.Economizer];
             invItemToChange.CharacterIds.Remove(umaroCharacterId);
             invItemToChange.CharacterIds.Remove(13);
 
-            // Make Umaro learn actual tools
-            invItemToChange = EquippableItems.GetEquippableItems().Items[198]; // Enhancer
+            // These two go to the empty-menu owner alone
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.RageRing];
             // Clear then Add leaves the empty-menu owner as the only wearer. If no one has that
             // menu, the only id is -1, and its shifted bit lands nowhere in the two mask bytes.
             invItemToChange.CharacterIds.Clear();
             invItemToChange.CharacterIds.Add(umaroCharacterId);
 
-            invItemToChange = EquippableItems.GetEquippableItems().Items[197]; // Fixer
+            invItemToChange = EquippableItems.GetEquippableItems().Items[(int)Item.BlizzardOrb];
             invItemToChange.CharacterIds.Clear();
             invItemToChange.CharacterIds.Add(umaroCharacterId);
         }
