@@ -231,12 +231,12 @@ namespace FinalFantasy6Randomizer
                         break;
                     case ChestType.Item:
                         // A Striker chest is skipped entirely, so its content is never changed.
-                        if ((Item)box.Value == Item.Striker)
+                        if (box.Value == Item.Striker)
                             continue;
 
                         for (var count = 0; count < numOfTiers; count++)
                         {
-                            if (tiers.ItemTiers[count].Contains((Item)box.Value))
+                            if (tiers.ItemTiers[count].Contains(box.Value))
                             {
                                 currentTier = count;
                                 break;
@@ -316,7 +316,7 @@ namespace FinalFantasy6Randomizer
                             newChestValue = (Item)random.Next(79, 201);
                             break;
                         default:
-                            newChestValue = Item.MithrilKnife;
+                            newChestValue = (Item)1;
                             break;
                     }
                 }
@@ -328,13 +328,12 @@ namespace FinalFantasy6Randomizer
 
                     var item = itemTiers[random.Next(itemTiers.Count)];
 
-                    // Item.Empty in a give-list makes an empty chest. Its value byte is taken from
-                    // Item.Dirk.
+                    // Item.Empty in a give-list makes an empty chest, whose value byte is 0.
                     switch (item)
                     {
                         case Item.Empty:
                             newChestType = ChestType.Empty;
-                            newChestValue = Item.Dirk;
+                            newChestValue = (Item)0;
                             break;
                         case Item.Tonic:
                         case Item.Hardened:
@@ -348,9 +347,7 @@ namespace FinalFantasy6Randomizer
                         case Item.Offering:
                         case Item.GreenCherry:
                             // For these items, half the time the chest becomes a monster chest
-                            // instead. The Item written below is used only for its byte value,
-                            // which is read back as a TreasurePack in WriteTreasureList. It does
-                            // not mean the named item is placed in the chest.
+                            // instead, and its value byte holds the TreasurePack that it fights.
                             if (random.Next(2) < 1)
                             {
                                 newChestType = ChestType.Monster;
@@ -358,40 +355,40 @@ namespace FinalFantasy6Randomizer
                                 switch (item)
                                 {
                                     case Item.GreenBeret:
-                                        newChestValue = Item.Partisan;
+                                        newChestValue = (Item)TreasurePack.TelstarSoldierSoldierSoldierSoldier;
                                         break;
                                     case Item.Tonic:
-                                        newChestValue = Item.Dirk;
+                                        newChestValue = (Item)TreasurePack.Lobo;
                                         break;
                                     case Item.DragonClaw:
-                                        newChestValue = Item.MithrilHelm;
+                                        newChestValue = (Item)TreasurePack.PresenterWhelkhead;
                                         break;
                                     case Item.TigerFangs:
-                                        newChestValue = Item.CzarinaGown;
+                                        newChestValue = (Item)TreasurePack.Allover;
                                         break;
                                     case Item.Hardened:
-                                        newChestValue = Item.Imperial;
+                                        newChestValue = (Item)TreasurePack.Gigantos;
                                         break;
                                     case Item.Graedus:
-                                        newChestValue = Item.BardsHat;
+                                        newChestValue = (Item)TreasurePack.Masterpug;
                                         break;
                                     case Item.GreenCherry:
-                                        newChestValue = Item.MagusHat;
+                                        newChestValue = (Item)TreasurePack.Siegfried;
                                         break;
                                     case Item.Potion:
-                                        newChestValue = Item.ManEater;
+                                        newChestValue = (Item)TreasurePack.LoboLoboMarshal;
                                         break;
                                     case Item.HyperWrist:
-                                        newChestValue = Item.GoldLance;
+                                        newChestValue = (Item)TreasurePack.Specter;
                                         break;
                                     case Item.Minerva:
-                                        newChestValue = Item.CrystalMail;
+                                        newChestValue = (Item)TreasurePack.PugsPugsPugs;
                                         break;
                                     case Item.Offering:
-                                        newChestValue = Item.DiamondShld;
+                                        newChestValue = (Item)TreasurePack.Katanasoul;
                                         break;
                                     default:
-                                        newChestValue = Item.Dirk;
+                                        newChestValue = (Item)TreasurePack.Lobo;
                                         break;
                                 }
                             }
@@ -1018,7 +1015,7 @@ namespace FinalFantasy6Randomizer
                             output.AppendLine((int)box.Value + "00 GP");
                             break;
                         case ChestType.Item:
-                            output.AppendLine(((Item)box.Value).ToString());
+                            output.AppendLine(box.Value.ToString());
                             break;
                         case ChestType.Monster:
                             output.AppendLine("Monster-in-a-Box! (" + (TreasurePack)box.Value + ")");
