@@ -794,8 +794,8 @@ namespace FinalFantasy6Randomizer
             // Even in a shop, 1 time in 4 the draw ignores the shop's kind.
             var isShopWeapon = shopType > -1 && random.Next(4) < 3;
 
-            // Bytes 255 and 230 are passed through unchanged.
-            if (item != 255 && item != 230)
+            // Item.Empty and Item.SprintShoes are passed through unchanged.
+            if (item != (int)Item.Empty && item != (int)Item.SprintShoes)
             {
                 // An item that is in no tier falls back to tier 0.
                 for (var count = 0; count < numOfTiers; count++)
@@ -1738,8 +1738,8 @@ namespace FinalFantasy6Randomizer
 
         /// <summary>
         /// Rerolls both steal slots of each 2-byte record, covering 768 records. They share one
-        /// list, so the two slots of a record always differ, except that bytes 255 and 230 pass
-        /// through as is.
+        /// list, so the two slots of a record always differ, except that Item.Empty and
+        /// Item.SprintShoes pass through as is.
         /// </summary>
         private void WriteSteals(FileStream rom)
         {
