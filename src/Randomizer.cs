@@ -1193,58 +1193,58 @@ namespace FinalFantasy6Randomizer
             switch (Settings.Default.BattleSpeed)
             {
                 case "1 (Fastest)":
-                    config1Byte |= (byte)((0 << 0) | 0);
+                    config1Byte |= 0 << 0;
                     break;
                 case "2":
-                    config1Byte |= (byte)((1 << 0) | 0);
+                    config1Byte |= 1 << 0;
                     break;
                 case "3":
-                    config1Byte |= (byte)((2 << 0) | 0);
+                    config1Byte |= 2 << 0;
                     break;
                 case "4":
-                    config1Byte |= (byte)((3 << 0) | 0);
+                    config1Byte |= 3 << 0;
                     break;
                 case "5":
-                    config1Byte |= (byte)((4 << 0) | 0);
+                    config1Byte |= 4 << 0;
                     break;
                 case "6 (Slowest)":
-                    config1Byte |= (byte)((5 << 0) | 0);
+                    config1Byte |= 5 << 0;
                     break;
             }
 
             if (Settings.Default.BattleMode == "Wait")
             {
                 // Bit 3 selects Wait mode.
-                config1Byte |= (byte) 0x08;
+                config1Byte |= 0x08;
             }
 
             // Message speed sits in bits 4 to 6. "4", for example, gives 3 << 4, which is 0x30.
             switch (Settings.Default.MessageSpeed)
             {
                 case "1 (Fastest)":
-                    config1Byte |= (byte)((0 << 4) | 0);
+                    config1Byte |= 0 << 4;
                     break;
                 case "2":
-                    config1Byte |= (byte)((1 << 4) | 0);
+                    config1Byte |= 1 << 4;
                     break;
                 case "3":
-                    config1Byte |= (byte)((2 << 4) | 0);
+                    config1Byte |= 2 << 4;
                     break;
                 case "4":
-                    config1Byte |= (byte)((3 << 4) | 0);
+                    config1Byte |= 3 << 4;
                     break;
                 case "5":
-                    config1Byte |= (byte)((4 << 4) | 0);
+                    config1Byte |= 4 << 4;
                     break;
                 case "6 (Slowest)":
-                    config1Byte |= (byte)((5 << 4) | 0);
+                    config1Byte |= 5 << 4;
                     break;
             }
 
             if (Settings.Default.CommandSet == "Short")
             {
                 // Bit 7 selects the short command set.
-                config1Byte |= (byte)0x80;
+                config1Byte |= 0x80;
             }
 
             // The window setting from 1 to 8 is stored as 0 to 7 in the low bits. int.Parse throws
@@ -1253,44 +1253,44 @@ namespace FinalFantasy6Randomizer
 
             if (Settings.Default.Reequip == "Empty")
             {
-                config2Byte |= (byte) 0x10;
+                config2Byte |= 0x10;
             }
 
             if (Settings.Default.Sound == "Mono")
             {
-                config2Byte |= (byte)0x20;
+                config2Byte |= 0x20;
             }
 
             if (Settings.Default.Cursor == "Memory")
             {
-                config2Byte |= (byte)0x40;
+                config2Byte |= 0x40;
             }
 
             if (Settings.Default.Gauge == "Off")
             {
-                config2Byte |= (byte)0x80;
+                config2Byte |= 0x80;
             }
 
             // Magic order is one of 6 values in the low bits of the third byte.
             switch (Settings.Default.MagicOrder)
             {
                 case "Healing, Attack, Effect":
-                    config3Byte |= (byte)((0 << 0) | 0);
+                    config3Byte |= 0 << 0;
                     break;
                 case "Healing, Effect, Attack":
-                    config3Byte |= (byte)((1 << 0) | 0);
+                    config3Byte |= 1 << 0;
                     break;
                 case "Attack, Effect, Healing":
-                    config3Byte |= (byte)((2 << 0) | 0);
+                    config3Byte |= 2 << 0;
                     break;
                 case "Attack, Healing, Effect":
-                    config3Byte |= (byte)((3 << 0) | 0);
+                    config3Byte |= 3 << 0;
                     break;
                 case "Effect, Healing, Attack":
-                    config3Byte |= (byte)((4 << 0) | 0);
+                    config3Byte |= 4 << 0;
                     break;
                 case "Effect, Attack, Healing":
-                    config3Byte |= (byte)((5 << 0) | 0);
+                    config3Byte |= 5 << 0;
                     break;
             }
 
