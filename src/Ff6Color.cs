@@ -37,8 +37,7 @@ namespace FinalFantasy6Randomizer {
             value |= Red;
             // Low byte first. Example: red 31, green 0, blue 31 gives 0x7C1F, written as 0x1F,
             // 0x7C.
-            byte[] bytes = { (byte)value, (byte)((value >> 8) & 0xFF) };
-            return bytes;
+            return new byte[] { (byte)value, (byte)((value >> 8) & 0xFF) };
         }
     }
 }

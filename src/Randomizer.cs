@@ -2050,9 +2050,7 @@ namespace FinalFantasy6Randomizer
         private byte[] GetSpellAddress(int input)
         {
             var address = 6766 + (input * 54);
-            var addressBytes = new[] { (byte)address, (byte)((address >> 8) & 255) };
-
-            return addressBytes;
+            return new[] { (byte)address, (byte)((address >> 8) & 255) };
         }
 
         /// <summary>
