@@ -643,28 +643,28 @@ namespace FinalFantasy6Randomizer
 
                 // The record is read as 11 bytes, but only the bytes at offsets 1, 3, 5, 7 and 9
                 // are used as spells. The other bytes read here are never used.
-                var originalSpell1 = rom.ReadByte();
-                var originalSpell2 = rom.ReadByte();
                 var rate1 = rom.ReadByte();
-                var originalSpell3 = rom.ReadByte();
+                var originalSpell1 = rom.ReadByte();
                 var rate2 = rom.ReadByte();
-                var originalSpell4 = rom.ReadByte();
+                var originalSpell2 = rom.ReadByte();
                 var rate3 = rom.ReadByte();
-                var originalSpell5 = rom.ReadByte();
+                var originalSpell3 = rom.ReadByte();
                 var rate4 = rom.ReadByte();
-                var originalSpell6 = rom.ReadByte();
+                var originalSpell4 = rom.ReadByte();
                 var rate5 = rom.ReadByte();
+                var originalSpell5 = rom.ReadByte();
+                var lastByte = rom.ReadByte();
 
                 var newSpellList = new List<Spell>();
                 var newRateList = new List<int>();
 
                 // Each original spell is replaced from its own magic tier. AddSpell keeps the five
                 // results distinct.
+                RandomizeEsperSpell(newSpellList, newRateList, originalSpell1);
                 RandomizeEsperSpell(newSpellList, newRateList, originalSpell2);
                 RandomizeEsperSpell(newSpellList, newRateList, originalSpell3);
                 RandomizeEsperSpell(newSpellList, newRateList, originalSpell4);
                 RandomizeEsperSpell(newSpellList, newRateList, originalSpell5);
-                RandomizeEsperSpell(newSpellList, newRateList, originalSpell6);
 
 
                 espers.AppendLine(string.Format("{0}:", esperNames[esperId]));
@@ -792,7 +792,7 @@ namespace FinalFantasy6Randomizer
             var currentTier = 0;
 
             // Even in a shop, 1 time in 4 the draw ignores the shop's kind.
-            var isShopWeapon = shopType > -1 && random.Next(4) < 3;
+            var matchShopType = shopType > -1 && random.Next(4) < 3;
 
             // Item.Empty and Item.SprintShoes are passed through unchanged.
             if (item != (int)Item.Empty && item != (int)Item.SprintShoes)
@@ -815,14 +815,14 @@ namespace FinalFantasy6Randomizer
                 // already in itemList. After 30 misses the shop-kind rule is dropped, so an item
                 // of another kind may appear.
                 while (itemList.Contains(newItem) || newItem == Item.Empty ||
-                       (isShopWeapon && !ItemMatchesShop(newItem, shopType)))
+                       (matchShopType && !ItemMatchesShop(newItem, shopType)))
                 {
                     newItem = newItemList[random.Next(newItemList.Count)];
                     counter++;
 
                     if (counter > 30)
                     {
-                        isShopWeapon = false;
+                        matchShopType = false;
                     }
                 }
 
