@@ -9,7 +9,7 @@ namespace FinalFantasy6Randomizer
 {
     class Randomizer
     {
-        private static SeedRandom random;
+        private static Random random;
         private readonly int seed;
         private List<string> maleNames;
         private List<string> femaleNames;
@@ -31,7 +31,7 @@ namespace FinalFantasy6Randomizer
 
         public Randomizer(int seed)
         {
-            random = new SeedRandom(seed);
+            random = new Random(seed);
             this.seed = seed;
         }
 
