@@ -1867,45 +1867,45 @@ namespace FinalFantasy6Randomizer
         private static void WriteStartingRages(FileStream rom)
         {
             var rages = new List<Rage>();
-            var newRages = StartingRages.GetStartingRages().Rages;
-            var randomIndex = random.Next(newRages.Count);
+            var availableRages = StartingRages.GetStartingRages().Rages;
+            var randomIndex = random.Next(availableRages.Count);
 
-            rages.Add(newRages[randomIndex]);
+            rages.Add(availableRages[randomIndex]);
             // Picks are removed from the shared singleton list, which is why ResetObjects must
             // restore it before each run.
-            newRages.RemoveAt(randomIndex);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
-            randomIndex = random.Next(newRages.Count);
-            rages.Add(newRages[randomIndex]);
-            newRages.RemoveAt(randomIndex);
+            randomIndex = random.Next(availableRages.Count);
+            rages.Add(availableRages[randomIndex]);
+            availableRages.RemoveAt(randomIndex);
 
             for (var address = 293536; address < 293568; address++)
             {
